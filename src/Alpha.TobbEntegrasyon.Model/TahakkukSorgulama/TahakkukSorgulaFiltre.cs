@@ -1,0 +1,6 @@
+namespace Alpha.TobbEntegrasyon.Model.Entities.Tahakkuk;
+
+public class TahakkukSorgulaFiltre
+{
+    public string UyeOid { get; set; }
+}

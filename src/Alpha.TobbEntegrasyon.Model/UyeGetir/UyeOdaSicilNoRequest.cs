@@ -1,0 +1,7 @@
+namespace Alpha.TobbEntegrasyon.Model.Entities
+{
+    public class UyeOdaSicilNoRequest
+    {
+        public string UyeOdaSicilNo { get; set; }
+    }
+}

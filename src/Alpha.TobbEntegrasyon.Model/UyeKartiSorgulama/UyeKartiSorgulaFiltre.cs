@@ -1,0 +1,4 @@
+public class UyeKartiSorgulaFiltre
+{
+    public string uyeOdaSicilNo { get; set; }
+}

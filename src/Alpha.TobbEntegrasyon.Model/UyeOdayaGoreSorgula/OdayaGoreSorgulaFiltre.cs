@@ -1,0 +1,4 @@
+public class OdayaGoreSorgulaFiltre
+{
+    public string unvan { get; set; }
+}
