@@ -1,0 +1,5 @@
+namespace Telvenor.Model.General;
+
+public class ModelBase
+{
+}
