@@ -25,10 +25,7 @@ namespace Alpha.TobbEntegrasyon.Model.Entities.Tahakkuk
             if (reader.TokenType == JsonToken.String)
                 return new List<TumTahakkukBilgisi>();
             else if (reader.TokenType == JsonToken.StartArray)
-            {
-                JArray jArray = JArray.Load(reader);
-                return jArray.ToObject<List<TumTahakkukBilgisi>>(serializer);
-            }
+                return JArray.Load(reader).ToObject<List<TumTahakkukBilgisi>>(serializer);
             return new List<TumTahakkukBilgisi>();
         }
 
